@@ -1,0 +1,40 @@
+using System;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+
+namespace DallaNia.code
+{
+    public class webserviceHelper
+    {
+
+        /// <summary>
+        /// Prerare the endpoint and the WSDL 
+        /// </summary>
+        /// <param name="leftPartEndpoint"></param>
+        /// <param name="svcFileName"></param>
+        /// <returns></returns>
+        public string endpointURI(string leftPartEndpoint, String svcFileName)
+        {
+            return $"{leftPartEndpoint}/{svcFileName}?singleWsdl";
+        }
+
+
+        public EndpointAddress endpointAddress(string leftPartEndpoint, string svcFileName)
+        {
+            return new EndpointAddress(endpointURI(leftPartEndpoint, svcFileName));
+        }
+
+        public Binding basicBiding(string name ="biding1") {
+
+            BasicHttpBinding biding = new BasicHttpBinding()
+            {
+                Name = name,
+                HostNameComparisonMode = HostNameComparisonMode.StrongWildcard,
+                Security = {
+                    Mode = BasicHttpSecurityMode.None
+                }
+            };
+            return biding;
+        }
+    }
+}
