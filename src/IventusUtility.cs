@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FAST.Data;
 using Microsoft.Office.Interop.Excel;
 using DallaNia;
 using FAST.Core;

@@ -5,9 +5,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using DallaNia.code;
 using DallaNia.Quamemex.API.v1000.helper;
-using DallaNia.Quamemex.API.v1000.moduleIS;
 using DallaNia.Quamemex.API.v1000.moduleSY;
-using DallaNia.Quamemex.API.v1000.moduleXX;
 
 namespace DallaNia.API
 {

@@ -6,11 +6,7 @@ using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.IO.IsolatedStorage;
-using FAST.Data;
-using FAST.Common;
-using FAST.Data.Util;
 using DallaNia.code;
-using FAST.NET.Common;
 using DallaNia.Quamemex.API.v1000.helper;
 using DallaNia.Quamemex.API.v1000.moduleSY;
 using DallaNia.Quamemex.API.v1000.oModel;
@@ -120,7 +116,7 @@ namespace DallaNia.API {
         /// </summary>
         public void heartbeatCycle() {
             try {
-                daemonsResponse dr = wfService.heartbeatCycle(token);
+                DallaNia.Quamemex.API.v1000.moduleWF.daemonsResponse dr = wfService.heartbeatCycle(token);
                 // A response can carry a main error plus a list of further messages; each is
                 // logged separately.
                 if (dr.hasError) {

@@ -1,12 +1,8 @@
 namespace DallaNia.code {
     using System.Windows.Forms;
-    using NDde.Client;
     using FAST.Core;
     using FAST.Strings;
     using FAST.Logging;
-    using FAST.Flow;
-    using FAST.Input;
-    using FAST.Flow.DotNet;
     using System.Globalization;
     using System.Threading;
     using FAST.WinAPI;

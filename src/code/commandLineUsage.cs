@@ -7,7 +7,6 @@ namespace DallaNia.code {
     using FAST.Core;
     using FAST.Strings;
     using FAST.Logging; 
-    using FAST.Exceptions;
     using System.Drawing.Printing;
     using System.Security.Permissions;
 
@@ -58,7 +57,7 @@ namespace DallaNia.code {
             // add general options first
             returnThis.add(new utilityLegacyUsage());           // general RT options & reference - general
             returnThis.add(new upgradeSoftware());              // upgrading software
-            returnThis.add(new API.myDataAPI(args));            // myData ODBC SQL statement connections
+            returnThis.add(new API.myDataAPI(returnThis.args));  // myData ODBC SQL statement connections
 
             return returnThis;
         }

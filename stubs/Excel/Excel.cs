@@ -1,0 +1,45 @@
+// Stand-in for Microsoft Excel through Office interop (a host program; the interop package is not
+// served): Application, Workbooks.Open, Workbook.Close and Quit as the project calls them.
+namespace Microsoft.Office.Interop.Excel {
+    using System.IO;
+    using System.Runtime.InteropServices;
+
+    public class Application {
+        public Workbooks Workbooks { get; } = new Workbooks();
+
+        public void Quit() {
+            Workbooks.closeAll();
+        }
+    }
+
+    public class Workbooks {
+        private readonly System.Collections.Generic.List<Workbook> open = new System.Collections.Generic.List<Workbook>();
+
+        /// <summary>
+        /// Fails on a missing file as Excel does.
+        /// </summary>
+        public Workbook Open(string Filename) {
+            if (!File.Exists(Filename)) {
+                throw new COMException(string.Format("Sorry, we couldn't find {0}. Is it possible it was moved, renamed or deleted?", Filename));
+            }
+            Workbook workbook = new Workbook(Filename);
+            open.Add(workbook);
+            return workbook;
+        }
+
+        internal void closeAll() {
+            open.Clear();
+        }
+    }
+
+    public class Workbook {
+        public string FullName { get; }
+
+        internal Workbook(string fullName) {
+            FullName = Path.GetFullPath(fullName);
+        }
+
+        public void Close(bool SaveChanges) {
+        }
+    }
+}
