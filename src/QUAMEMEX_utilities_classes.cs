@@ -326,9 +326,8 @@ namespace DallaNia
                 }
             }
             string inputLine;
-            // The -ienc value is only stored; reading always uses windows-1253 below, so the
-            // chosen input encoding has no effect here.
-            string inputEnc = "ASCII";
+            // The input is read with the -ienc encoding, windows-1253 when none is given.
+            string inputEnc = "windows-1253";
             if (args.values.isVariable("-ienc"))
             {
                 if (args.values.getString("-ienc") == "list")
@@ -346,7 +345,7 @@ namespace DallaNia
             {
                 // ReadLine accepts CR, LF or CRLF as line ends, and WriteLine writes CRLF, so the
                 // output always has Windows line endings.
-                using (System.IO.StreamReader sr = new System.IO.StreamReader(inputFileName, encTarget))
+                using (System.IO.StreamReader sr = new System.IO.StreamReader(inputFileName, Encoding.GetEncoding(inputEnc)))
                 {
                     using (System.IO.StreamWriter sw = new System.IO.StreamWriter(outputFileName, false, encTarget))
                     {

@@ -28,6 +28,7 @@ namespace DallaNia {
                 }
             }
 
+            fastLogger.debug("Command line: " + string.Join(" ", args));
             try {
                 if (arguments.values.isVariable("-home")) {
                     Directory.SetCurrentDirectory(arguments.values.getString("-home"));

@@ -33,9 +33,9 @@ namespace DallaNia.environment {
             String errorMessage = "";
 
             thisProcess = System.Diagnostics.Process.GetCurrentProcess();
-            // Modules[0] is the main module, so this is the folder holding this shell's own
-            // executable.
-            startupFolder = Path.GetDirectoryName(thisProcess.Modules[0].FileName);
+            // The entry assembly is this shell's own executable, also under Mono, where the
+            // main module is the runtime.
+            startupFolder = Path.GetDirectoryName(System.Reflection.Assembly.GetEntryAssembly().Location);
 
             // check for the existance .EXE
             if (checkForEXEExistence && !File.Exists(Path.Combine(startupFolder, quamemexEXE))) {
