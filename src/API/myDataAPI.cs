@@ -130,6 +130,7 @@ namespace DallaNia.API
             try
             {
                 var helper = helpService.myDataTestConnection(token, environment, cid);
+                if (helper.hasError) { fastLogger.error(helper.errorText, "API", helper.extendedErrorText); return false; }
             }
             catch (Exception ex)
             {
