@@ -32,8 +32,7 @@ namespace DallaNia
             // While true, the row delimiter is replaced by the writer's NewLine once a sheet is
             // opened; passing -rdel turns this off so a custom row delimiter survives.
             bool set_excel_newline = true;
-            // The result always goes to "<input>.tmp", overwritten for each sheet; with several
-            // sheets only the last one remains in the file.
+            // The result always goes to "<input>.tmp", every sheet in the order they are listed.
             outputFileName = inputFileName + ".tmp";
             hasOutputFile = true;
             // Help prints the options and returns before any file is opened, so no output is
@@ -90,6 +89,7 @@ namespace DallaNia
                 cn.Open();
                 System.Data.DataTable dtSheetName = cn.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables, null);
                 string table = "";
+                bool append = false;
                 foreach (System.Data.DataRow drSheetName in dtSheetName.Rows)
                 {
                     // Only schema entries whose name contains "$" are processed, which keeps the
@@ -103,9 +103,8 @@ namespace DallaNia
                         System.Data.DataTable dt = new System.Data.DataTable();
                         oda.Fill(dt);
                         table = table.Replace("$", "");
-                        // append is false, so each matching sheet truncates the same file and
-                        // replaces what the previous sheet wrote.
-                        using (System.IO.StreamWriter sw = new System.IO.StreamWriter(outputFileName, false))
+                        // The first sheet starts the file anew; the sheets after it are appended.
+                        using (System.IO.StreamWriter sw = new System.IO.StreamWriter(outputFileName, append))
                         {
                             if (set_excel_newline)
                             {
@@ -159,6 +158,7 @@ namespace DallaNia
                             }
                             sw.Close();
                         }
+                        append = true;
                     }
                 }
             }
@@ -632,7 +632,7 @@ namespace DallaNia
             if (string.IsNullOrEmpty(printerName))
                 throw new Exception("no output printer name (-o) has been declared.");
             System.Console.WriteLine(string.Format("Sending text file to: [{0}]", printerName));
-            var b = true;
+            var b = FAST.WinAPI.rawPrinter.sendFileToPrinter(printerName, inputFileName);
             System.Console.WriteLine("Printing done.");
             return b;
         }
@@ -660,7 +660,6 @@ namespace DallaNia
             {
                 throw new Exception("no output file -o has been defined");
             }
-            outputFileName = @"c:\temp\isgaka.xlsm";
             // Starting Excel through Interop needs Office installed and registered for COM on this
             // machine.
             Microsoft.Office.Interop.Excel.Application xceApplicationObject = new Microsoft.Office.Interop.Excel.Application();

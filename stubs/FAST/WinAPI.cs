@@ -34,3 +34,27 @@ namespace FAST.WinAPI {
         }
     }
 }
+
+namespace FAST.WinAPI {
+    using System.IO;
+
+    /// <summary>
+    /// Stand-in for raw printing through the Windows spooler (a device): the bytes are written to
+    /// the printer's device path, such as /dev/usb/lp0; a try may name any file.
+    /// </summary>
+    public static class rawPrinter {
+        /// <summary>
+        /// Sends the file's bytes as they are; false when they could not be sent.
+        /// </summary>
+        public static bool sendFileToPrinter(string printerName, string fileName) {
+            try {
+                File.WriteAllBytes(printerName, File.ReadAllBytes(fileName));
+                return true;
+            } catch (IOException) {
+                return false;
+            } catch (System.UnauthorizedAccessException) {
+                return false;
+            }
+        }
+    }
+}
