@@ -162,7 +162,7 @@ namespace DallaNia.code
             }
 
 
-            if (File.Exists("updpost.cmd"))
+            if (File.Exists("upgpost.cmd"))
             {
                 fastLogger.info("Running the post upgrade script....");
                 functionHelper.executeCommand("upgpost.cmd");
