@@ -8,13 +8,10 @@ namespace Microsoft.Office.Interop.Excel {
         public Workbooks Workbooks { get; } = new Workbooks();
 
         public void Quit() {
-            Workbooks.closeAll();
         }
     }
 
     public class Workbooks {
-        private readonly System.Collections.Generic.List<Workbook> open = new System.Collections.Generic.List<Workbook>();
-
         /// <summary>
         /// Fails on a missing file as Excel does.
         /// </summary>
@@ -22,23 +19,11 @@ namespace Microsoft.Office.Interop.Excel {
             if (!File.Exists(Filename)) {
                 throw new COMException(string.Format("Sorry, we couldn't find {0}. Is it possible it was moved, renamed or deleted?", Filename));
             }
-            Workbook workbook = new Workbook(Filename);
-            open.Add(workbook);
-            return workbook;
-        }
-
-        internal void closeAll() {
-            open.Clear();
+            return new Workbook();
         }
     }
 
     public class Workbook {
-        public string FullName { get; }
-
-        internal Workbook(string fullName) {
-            FullName = Path.GetFullPath(fullName);
-        }
-
         public void Close(bool SaveChanges) {
         }
     }
