@@ -44,7 +44,7 @@ namespace DallaNia.tests {
                 Assert.Equal(0, folder.main("-i:in.txt", "-p:txt2col", "-o:cols.xlsm"));
 
                 Assert.Equal(1, folder.main("-i:in.txt", "-p:txt2col", "-o:missing.xlsm"));
-                Assert.Contains("couldn't find missing.xlsm", folder.output);
+                Assert.Contains("The workbook missing.xlsm does not exist.", folder.output);
             }
         }
 

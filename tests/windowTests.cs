@@ -57,14 +57,19 @@ namespace DallaNia.tests {
         }
 
         [Fact]
-        public void upgradeDialogInstallsTheDownloadedPackage() {
+        public void upgradeDialogStopsTheClientAndInstallsTheDownloadedPackage() {
             using (runFolder folder = new runFolder()) {
                 string package = "upgrade-" + Guid.NewGuid().ToString("N") + ".zip";
                 string zip = Path.Combine(Path.GetTempPath(), package);
                 using (ZipArchive archive = ZipFile.Open(zip, ZipArchiveMode.Create)) {
                     using (StreamWriter entry = new StreamWriter(archive.CreateEntry("client.dat").Open())) entry.Write("version 2");
+                    using (StreamWriter entry = new StreamWriter(archive.CreateEntry("lib/client.lib").Open())) entry.Write("library 2");
                     using (StreamWriter entry = new StreamWriter(archive.CreateEntry("upgpost.cmd").Open())) entry.Write("echo post > post.txt\n");
                 }
+                // The running client: Mono names managed processes mono-sgen, so a native program
+                // named quamemex2 stands for it.
+                File.Copy("/bin/sleep", Path.Combine(folder.root, "quamemex2"));
+                Process client = Process.Start(Path.Combine(folder.root, "quamemex2"), "600");
                 try {
                     withWindow(folder, new[] { "-upgrade", "-download", "-package:" + package }, form => {
                         Button download = form.Controls.Find("download", true).OfType<Button>().Single();
@@ -73,10 +78,13 @@ namespace DallaNia.tests {
                             Thread.Sleep(100);
                         }
                     });
+                    Assert.True(client.WaitForExit(10000), "the running client was not stopped");
                     Assert.Equal("version 2", File.ReadAllText(folder.path("client.dat")));
+                    Assert.Equal("library 2", File.ReadAllText(folder.path("lib", "client.lib")));
                     Assert.Equal("post", File.ReadAllText(folder.path("post.txt")).Trim());
                     Assert.Contains("Running the post upgrade script....", folder.output);
                 } finally {
+                    if (!client.HasExited) client.Kill();
                     File.Delete(zip);
                     Directory.Delete(Path.Combine(Path.GetTempPath(), Path.GetFileName(folder.run)), true);
                 }

@@ -136,9 +136,9 @@ namespace DallaNia.code
                 fastLogger.info("Terminating running Quamemex...");
                 proc.Kill();
                 System.Threading.Thread.Sleep(2000);
-                proc.Kill();
+                if (!proc.HasExited) proc.Kill();
                 System.Threading.Thread.Sleep(1000);
-                proc.Kill();
+                if (!proc.HasExited) proc.Kill();
             }
 
             if (Process.GetProcessesByName(("quamemex2")).Length == 0)

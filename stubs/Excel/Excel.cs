@@ -17,7 +17,7 @@ namespace Microsoft.Office.Interop.Excel {
         /// </summary>
         public Workbook Open(string Filename) {
             if (!File.Exists(Filename)) {
-                throw new COMException(string.Format("Sorry, we couldn't find {0}. Is it possible it was moved, renamed or deleted?", Filename));
+                throw new COMException(string.Format("The workbook {0} does not exist.", Filename));
             }
             return new Workbook();
         }
