@@ -36,9 +36,10 @@ namespace DallaNia
             outputFileName = inputFileName + ".tmp";
             hasOutputFile = true;
             // Help prints the options and returns before any file is opened, so no output is
-            // written even though the flag above already reports one.
+            // written or reported.
             if (args.values.isVariable("-?"))
             {
+                hasOutputFile = false;
                 System.Console.WriteLine("-col:nn\t\tKeep only the first nn columns");
                 System.Console.WriteLine("-nohead\t\tDo not add header record");
                 System.Console.WriteLine("-fdel:xx\t\tset field delimiter to xx, default is [tab]");
@@ -181,8 +182,7 @@ namespace DallaNia
         //###########################################################################
         public bool run(List<string> cleanupFilePaths)
         {
-            // The output is always "<input>.tmp" and is reported as produced, even when the
-            // mapping arguments are rejected below.
+            // The output is always "<input>.tmp" and is reported as produced.
             outputFileName = inputFileName + ".tmp";
             hasOutputFile = true;
             string imap = string.Empty;
@@ -211,11 +211,13 @@ namespace DallaNia
             {
                 remove = System.Uri.UnescapeDataString(args.values.getString("-crem"));
             }
-            // A missing or mismatched mapping only prints an error; processing continues, and with
-            // an empty imap no character is remapped.
+            // A missing or mismatched mapping prints an error. An imap longer than omap then fails
+            // the step before any file is written; otherwise processing continues, and with an
+            // empty imap no character is remapped.
             if (imap.Length < 1 || imap.Length != omap.Length)
             {
                 System.Console.WriteLine("Error: specify (using -imap, -omap) input and output mappings. Both must have the same size.");
+                if (imap.Length > omap.Length) return false;
             }
             System.Console.WriteLine(string.Format("Input  mapping: \"{0}\"", imap));
             System.Console.WriteLine(string.Format("Output mapping: \"{0}\"", omap));
@@ -663,7 +665,11 @@ namespace DallaNia
             // Starting Excel through Interop needs Office installed and registered for COM on this
             // machine.
             Microsoft.Office.Interop.Excel.Application xceApplicationObject = new Microsoft.Office.Interop.Excel.Application();
-            Microsoft.Office.Interop.Excel.Workbook xceWorkbook = xceApplicationObject.Workbooks.Open(outputFileName);
+            Microsoft.Office.Interop.Excel.Workbook xceWorkbook;
+            // A workbook that cannot be opened still quits and releases Excel before the error
+            // goes on.
+            try { xceWorkbook = xceApplicationObject.Workbooks.Open(outputFileName); }
+            catch { xceApplicationObject.Quit(); releaseObject(xceApplicationObject); throw; }
             // Closing with false discards changes, so the workbook file on disk is unchanged.
             xceWorkbook.Close(false);
             xceApplicationObject.Quit();

@@ -48,6 +48,13 @@ namespace DallaNia.tests {
         }
 
         [Fact]
+        public void currentEndpointIsTheBaseAddress() {
+            DallaNia.API.quamemexAPI api = new DallaNia.API.quamemexAPI();
+            api.setEndpoint(endpoint);
+            Assert.Equal(endpoint, api.getCurrentEndpoint());
+        }
+
+        [Fact]
         public void repairIsInvokedWithAToken() {
             Assert.Equal(0, api("-repair"));
             Assert.Contains("repair done", folder.output);

@@ -69,6 +69,11 @@ namespace DallaNia.tests {
                 folder.write("in.txt", "abc\r\ncab\r\n");
                 Assert.Equal(0, folder.main("-i:in.txt", "-p:cmap", "-imap:ab", "-omap:x%09", "-crem:%0D"));
                 Assert.Equal("x\tc\ncx\t\n", File.ReadAllText(folder.path("in.txt.tmp")));
+
+                File.Delete(folder.path("in.txt.tmp"));
+                Assert.Equal(1, folder.main("-i:in.txt", "-p:cmap", "-imap:abc", "-omap:x"));
+                Assert.Contains("Processing cmap failed", folder.output);
+                Assert.False(File.Exists(folder.path("in.txt.tmp")));
             }
         }
 

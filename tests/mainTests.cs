@@ -52,6 +52,10 @@ namespace DallaNia.tests {
 
                     Assert.Equal(0, folder.mono("-ce", "-pos"));
                     Assert.Equal(sybase, folder.started()["SYBASE"]);
+
+                    folder.write("GLOBAL.INI", "[paths]\nsybase={home}/../db/sybase\n");
+                    Assert.Equal(0, folder.mono("-e"));
+                    Assert.Equal(sybase, folder.started()["SYBASE"]);
                 } finally {
                     Environment.SetEnvironmentVariable("SYBASE", null);
                 }

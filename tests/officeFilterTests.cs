@@ -13,6 +13,9 @@ namespace DallaNia.tests {
                 workbook.write(folder.path("book.xlsx"),
                     ("Orders", new[] { new[] { "id", "item", "qty" }, new[] { "1", "pen", "3" }, new[] { "2", null, "5" } }),
                     ("Clients", new[] { new[] { "code", "name" }, new[] { "C1", "Nia" } }));
+                Assert.Equal(0, folder.main("-i:book.xlsx", "-p:xls2tab,out", "-?", "-o:help.xlsx"));
+                Assert.Equal(File.ReadAllBytes(folder.path("book.xlsx")), File.ReadAllBytes(folder.path("help.xlsx")));
+
                 Assert.Equal(0, folder.main("-i:book.xlsx", "-p:xls2tab"));
                 Assert.Equal("id\titem\tqty" + nl + "1\tpen\t3" + nl + "2\t\t5" + nl + "code\tname" + nl + "C1\tNia" + nl,
                     File.ReadAllText(folder.path("book.xlsx.tmp")));

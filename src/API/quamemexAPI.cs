@@ -162,8 +162,8 @@ namespace DallaNia.API {
         /// it does not exist yet.
         /// </summary>
         public string getCurrentEndpoint() {
-            // GetDirectoryName returns backslashes, so they are turned back into URI slashes.
-            return System.IO.Path.GetDirectoryName(omService.Endpoint.Address.Uri.GetLeftPart(UriPartial.Query)).Replace('\\', '/');
+            // "." resolves to the folder of the service file, without its query.
+            return new Uri(omService.Endpoint.Address.Uri, ".").AbsoluteUri.TrimEnd('/');
         }
         
         public void setEndpoint(string endpoint) {

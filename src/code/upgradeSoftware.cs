@@ -46,7 +46,7 @@ namespace DallaNia.code
         void runUpgrade()
         {
             //Definitelly not the best way to do it, but will execute the cmd file.
-            string cmd = "upgrade.cmd";
+            string cmd = "\"" + System.IO.Path.Combine(quamemexRuntime, "upgrade.cmd") + "\"";
 
             ProcessStartInfo processInfo = new ProcessStartInfo("cmd.exe", "/c " + cmd) {
                 CreateNoWindow = true,
@@ -57,8 +57,11 @@ namespace DallaNia.code
             Process p;
             p = Process.Start(processInfo);
 
+            // stderr is read asynchronously while stdout is read to the end, so a full buffer on
+            // either stream cannot block the script and the wait.
+            var errorReader = p.StandardError.ReadToEndAsync();
             string output = p.StandardOutput.ReadToEnd();
-            string error = p.StandardError.ReadToEnd();
+            string error = errorReader.Result;
             p.WaitForExit();
             int exitCode = p.ExitCode;
 

@@ -25,7 +25,7 @@ namespace DallaNia.code
         /// <summary>
         /// The download address of the upgrade package
         /// </summary>
-        public string downloadURL { get { return String.Format("http://deploy-server.example/deploy/{0}", package); } }
+        public string downloadURL { get { return String.Format("https://deploy-server.example/deploy/{0}", package); } }
         /// <summary>
         /// The folder for temporary action
         /// </summary>
@@ -102,7 +102,7 @@ namespace DallaNia.code
             if (!String.IsNullOrEmpty(download))
             {
                 Thread t = new Thread(() => {
-                    try { client.DownloadFileAsync(downloadURI, downloadedFileFullPath); } catch (Exception ex) { System.Console.WriteLine(ex.Message); } 
+                    try { client.DownloadFileAsync(downloadURI, downloadedFileFullPath); } catch (Exception ex) { System.Console.WriteLine(ex.Message); boxMessage(ex.Message); } 
                 });
                 t.Start();
             }
@@ -118,7 +118,7 @@ namespace DallaNia.code
         public void download_complete()
         {
             fastLogger.info("End of downloading process.");
-            String workingDir = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(quamemexRuntime));
+            String workingDir = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(quamemexRuntime.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar)));
             fastLogger.info("Creating working directory...");
             if (makeDirectory(workingDir))
             {
@@ -272,17 +272,19 @@ namespace DallaNia.code
 
         private void forceCopy(string src, string dst)
         {
-            FileStream fs1 = new FileStream(src, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-            FileStream fs2 = new FileStream(dst, FileMode.Create);
-            int data;
-            while ((data = fs1.ReadByte()) != -1)
+            using (FileStream fs1 = new FileStream(src, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (FileStream fs2 = new FileStream(dst, FileMode.Create))
             {
-                fs2.WriteByte((byte)data);
+                int data;
+                while ((data = fs1.ReadByte()) != -1)
+                {
+                    fs2.WriteByte((byte)data);
+                }
+                fs1.Close();
+                fs1.Dispose();
+                fs2.Close();
+                fs2.Dispose();
             }
-            fs1.Close();
-            fs1.Dispose();
-            fs2.Close();
-            fs2.Dispose();
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace DallaNia.code
 
         public EndpointAddress endpointAddress(string leftPartEndpoint, string svcFileName)
         {
-            return new EndpointAddress(endpointURI(leftPartEndpoint, svcFileName));
+            return new EndpointAddress(new Uri(endpointURI(leftPartEndpoint, svcFileName)).GetLeftPart(UriPartial.Path));
         }
 
         public Binding basicBiding(string name ="biding1") {

@@ -287,8 +287,9 @@ namespace DallaNia.environment {
                         directoryToAssert = Path.Combine(Path.GetDirectoryName(iniFile.path), "..", "..", "SQRW", "SYB-CT", "WORKBNCH", "BINW");
                     }
 
-                    if (!Directory.Exists(directoryToAssert)) {
-                        // This takes the parent directory of the configured [paths] sqr value.
+                    if (!Directory.Exists(directoryToAssert) && !string.IsNullOrEmpty(iniFile.readValue("paths", "sqr"))) {
+                        // This takes the parent directory of the configured [paths] sqr value;
+                        // without one SQRDIR is left as it is.
                         directoryToAssert = Path.GetDirectoryName(Path.GetFullPath(iniFile.readValue("paths", "sqr")));
                     }
 
