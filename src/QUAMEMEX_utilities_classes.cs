@@ -224,7 +224,7 @@ namespace DallaNia
             System.Console.WriteLine(string.Format("Remove char(s): \"{0}\"", remove));
             // The detected source encoding is not used; input bytes are always decoded as
             // windows-1253 below.
-            Encoding encSource = FAST.Files.fileHelpers.getEncoding(inputFileName); ;
+            Encoding encSource = FAST.Files.fileHelpers.getEncoding(inputFileName);
 
             // Decoding and encoding both use windows-1253, a single-byte code page, so each byte
             // maps to one char and chunk boundaries cannot split a character.
@@ -323,7 +323,7 @@ namespace DallaNia
                 fix_length = args.values.getInt("-len");
                 if (fix_length < 1)
                 {
-                    System.Console.WriteLine(string.Format("Invalid value to -len argument. Expecting valid file length."));
+                    System.Console.WriteLine("Invalid value to -len argument. Expecting valid file length.");
                     fix_length = 133;
                 }
             }
@@ -806,7 +806,7 @@ namespace DallaNia
             }
             // Success means textFileToPDF returned a positive count; 0 or less marks the step as
             // failed with no output.
-            var b = (FAST.pdf.easyTextToPDF.textFileToPDF(inputFileName, outputFile, true)) > 0;
+            var b = FAST.pdf.easyTextToPDF.textFileToPDF(inputFileName, outputFile, true) > 0;
             outputFileName = outputFile;
             hasOutputFile = b;
             return b;

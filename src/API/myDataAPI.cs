@@ -157,7 +157,7 @@ namespace DallaNia.API
             fastLogger.info(String.Format("Phases:{0}, Date range:{1:yyyy-MM-dd} to {2:yyyy-MM-dd}", phases, _dtFrom, _dtTo));
             if (String.IsNullOrEmpty(onlyForVAT))
             {
-                fastLogger.debug(String.Format("Calling the myDataSendReceive() method."));
+                fastLogger.debug("Calling the myDataSendReceive() method.");
                 
                 var helper = helpService.myDataSendReceive(token, mdEnvironment, cid, _dtFrom, _dtTo, phases);
                 if (helper.hasError) { fastLogger.error(helper.errorText, "API", helper.extendedErrorText); return false; }

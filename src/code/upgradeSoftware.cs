@@ -54,8 +54,7 @@ namespace DallaNia.code
                 RedirectStandardError = true,
                 RedirectStandardOutput=true
                 };
-            Process p;
-            p = Process.Start(processInfo);
+            Process p = Process.Start(processInfo);
 
             // stderr is read asynchronously while stdout is read to the end, so a full buffer on
             // either stream cannot block the script and the wait.

@@ -129,7 +129,7 @@ namespace DallaNia.code
             {
                 fastLogger.error($"Cannot prepare the working folder: {workingDir} ");
             }
-            Process[] quamemexProcess = Process.GetProcessesByName(("quamemex2"));
+            Process[] quamemexProcess = Process.GetProcessesByName("quamemex2");
 
             foreach (Process proc in quamemexProcess)
             {
@@ -141,7 +141,7 @@ namespace DallaNia.code
                 if (!proc.HasExited) proc.Kill();
             }
 
-            if (Process.GetProcessesByName(("quamemex2")).Length == 0)
+            if (Process.GetProcessesByName("quamemex2").Length == 0)
             {
                 fastLogger.info("Installing files...");
                 try { 
@@ -257,7 +257,7 @@ namespace DallaNia.code
                 }
 
                 // Create the directory.
-                DirectoryInfo di = Directory.CreateDirectory(winTemp);
+                Directory.CreateDirectory(winTemp);
                 fastLogger.info($"The directory was created successfully at {Directory.GetCreationTime(winTemp)}.");
 
                 return true;
@@ -280,10 +280,6 @@ namespace DallaNia.code
                 {
                     fs2.WriteByte((byte)data);
                 }
-                fs1.Close();
-                fs1.Dispose();
-                fs2.Close();
-                fs2.Dispose();
             }
         }
 

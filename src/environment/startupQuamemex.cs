@@ -24,7 +24,6 @@ namespace DallaNia.environment {
 
         ProcessStartInfo startInfo;
         private string startupFolder = "";
-        private Process thisProcess; 
 
         /// <summary>
         /// initiates the command to start quamemex on the .EXE file
@@ -32,7 +31,6 @@ namespace DallaNia.environment {
         public void startup() {
             String errorMessage = "";
 
-            thisProcess = System.Diagnostics.Process.GetCurrentProcess();
             // The entry assembly is this shell's own executable, also under Mono, where the
             // main module is the runtime.
             startupFolder = Path.GetDirectoryName(System.Reflection.Assembly.GetEntryAssembly().Location);
