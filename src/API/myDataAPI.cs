@@ -129,8 +129,8 @@ namespace DallaNia.API
             environment = environment.ToUpper();
             try
             {
-                var helper = helpService.myDataTestConnection(token, environment, cid);
-                if (helper.hasError) { fastLogger.error(helper.errorText, "API", helper.extendedErrorText); return false; }
+                var response = helpService.myDataTestConnection(token, environment, cid);
+                if (response.hasError) { fastLogger.error(response.errorText, "API", response.extendedErrorText); return false; }
             }
             catch (Exception ex)
             {
@@ -159,14 +159,14 @@ namespace DallaNia.API
             {
                 fastLogger.debug("Calling the myDataSendReceive() method.");
                 
-                var helper = helpService.myDataSendReceive(token, mdEnvironment, cid, _dtFrom, _dtTo, phases);
-                if (helper.hasError) { fastLogger.error(helper.errorText, "API", helper.extendedErrorText); return false; }
+                var response = helpService.myDataSendReceive(token, mdEnvironment, cid, _dtFrom, _dtTo, phases);
+                if (response.hasError) { fastLogger.error(response.errorText, "API", response.extendedErrorText); return false; }
             }
             else
             {
                 fastLogger.debug(String.Format("Calling the myDataSendReceiveForVAT({0}) method.", onlyForVAT));
-                var helper = helpService.myDataTransmitionForVAT(token, mdEnvironment, onlyForVAT, _dtFrom, _dtTo, phases);
-                if (helper.hasError) { fastLogger.error(helper.errorText, "API", helper.extendedErrorText); return false; }
+                var response = helpService.myDataTransmitionForVAT(token, mdEnvironment, onlyForVAT, _dtFrom, _dtTo, phases);
+                if (response.hasError) { fastLogger.error(response.errorText, "API", response.extendedErrorText); return false; }
             }
 
             return true;
@@ -179,8 +179,8 @@ namespace DallaNia.API
 
             fastLogger.info(String.Format("Pending invoices: intervals:{0}, sleep:{1}, ", intervals, sleepBetweenIntervals));
 
-            var helper = syService.issueInvoicePending(token, intervals, sleepBetweenIntervals);
-            if (helper.hasError) { fastLogger.error(helper.errorText, "API", helper.extendedErrorText); return false; }
+            var response = syService.issueInvoicePending(token, intervals, sleepBetweenIntervals);
+            if (response.hasError) { fastLogger.error(response.errorText, "API", response.extendedErrorText); return false; }
 
             return true;
         }

@@ -35,7 +35,7 @@ namespace DallaNia.API {
                     // configuration instead of the base address.
                     if (!string.IsNullOrEmpty(_endpoint)) {
                         webserviceHelper w = new webserviceHelper();
-                        _omService = new DallaNia.Quamemex.API.v1000.oModel.OModelServiceClient(w.basicBiding("biding1"), w.endpointAddress(_endpoint, "QuamemexAPIv1000OModel.svc"));
+                        _omService = new DallaNia.Quamemex.API.v1000.oModel.OModelServiceClient(w.basicBinding("biding1"), w.endpointAddress(_endpoint, "QuamemexAPIv1000OModel.svc"));
                     } else {
                         _omService = new DallaNia.Quamemex.API.v1000.oModel.OModelServiceClient();
                     }
@@ -49,7 +49,7 @@ namespace DallaNia.API {
                 if (_helpService == null) {
                     if (!string.IsNullOrEmpty(_endpoint)) {
                         webserviceHelper w = new webserviceHelper();
-                        _helpService = new DallaNia.Quamemex.API.v1000.helper.IhelperServiceClient(w.basicBiding("biding1"), w.endpointAddress(_endpoint, "QuamemexAPIv1000helper.svc"));
+                        _helpService = new DallaNia.Quamemex.API.v1000.helper.IhelperServiceClient(w.basicBinding("biding1"), w.endpointAddress(_endpoint, "QuamemexAPIv1000helper.svc"));
                     } else {
                         _helpService = new DallaNia.Quamemex.API.v1000.helper.IhelperServiceClient();
                     }
@@ -63,7 +63,7 @@ namespace DallaNia.API {
                 if (_syService == null) {
                     if (!string.IsNullOrEmpty(_endpoint)) {
                         webserviceHelper w = new webserviceHelper();
-                        _syService = new DallaNia.Quamemex.API.v1000.moduleSY.ImoduleSYClient(w.basicBiding("biding1"), w.endpointAddress(_endpoint, "QuamemexAPIv1000moduleSY.svc"));
+                        _syService = new DallaNia.Quamemex.API.v1000.moduleSY.ImoduleSYClient(w.basicBinding("biding1"), w.endpointAddress(_endpoint, "QuamemexAPIv1000moduleSY.svc"));
                     } else {
                         _syService = new DallaNia.Quamemex.API.v1000.moduleSY.ImoduleSYClient();
                     }
@@ -77,7 +77,7 @@ namespace DallaNia.API {
                 if (_wfService == null) {
                     if (!string.IsNullOrEmpty(_endpoint)) {
                         webserviceHelper w = new webserviceHelper();
-                        _wfService = new DallaNia.Quamemex.API.v1000.moduleWF.ImoduleWFClient(w.basicBiding("biding1"), w.endpointAddress(_endpoint, "QuamemexAPIv1000moduleWF.svc"));
+                        _wfService = new DallaNia.Quamemex.API.v1000.moduleWF.ImoduleWFClient(w.basicBinding("biding1"), w.endpointAddress(_endpoint, "QuamemexAPIv1000moduleWF.svc"));
                     } else {
                         _wfService = new DallaNia.Quamemex.API.v1000.moduleWF.ImoduleWFClient();
                     }

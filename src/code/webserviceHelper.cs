@@ -24,9 +24,9 @@ namespace DallaNia.code
             return new EndpointAddress(new Uri(endpointURI(leftPartEndpoint, svcFileName)).GetLeftPart(UriPartial.Path));
         }
 
-        public Binding basicBiding(string name ="biding1") {
+        public Binding basicBinding(string name ="biding1") {
 
-            BasicHttpBinding biding = new BasicHttpBinding()
+            BasicHttpBinding binding = new BasicHttpBinding()
             {
                 Name = name,
                 HostNameComparisonMode = HostNameComparisonMode.StrongWildcard,
@@ -34,7 +34,7 @@ namespace DallaNia.code
                     Mode = BasicHttpSecurityMode.None
                 }
             };
-            return biding;
+            return binding;
         }
     }
 }
